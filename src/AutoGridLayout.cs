@@ -27,9 +27,10 @@ public class AutoGridLayout : GridLayoutGroup
             if (fixCount <= 0)
                 fixCount = 1;
             // Float division keeps the remainder so CeilToInt rounds up: 7 children in 3 columns
-            // gives 3 rows. With no children the count is 0, which makes the cell height below
-            // divide by zero.
+            // gives 3 rows.
             varCount = Mathf.CeilToInt(transform.childCount / fixCount);
+            if (varCount <= 0)
+                varCount = 1;
         }
         else
         {
@@ -37,6 +38,8 @@ public class AutoGridLayout : GridLayoutGroup
             if (varCount <= 0)
                 varCount = 1;
             fixCount = Mathf.CeilToInt(transform.childCount / varCount);
+            if (fixCount <= 0)
+                fixCount = 1;
         }
 
         // Spacing only falls between cells, hence count minus one gaps; padding comes off both
