@@ -46,7 +46,6 @@ public class AutoGridLayout : GridLayoutGroup
         // edges first.
         float tempHeight = rectTransform.rect.height - (varCount - 1) * spacing.y - (padding.top + padding.bottom);//Row
         float tempWidth = rectTransform.rect.width - (fixCount - 1) * spacing.x - (padding.right + padding.left); //Column
-        Vector2 size = new Vector2(tempWidth / fixCount, tempHeight / varCount);
-        cellSize = size;
+        cellSize = new Vector2(tempWidth / fixCount, tempHeight / varCount);
     }
 }
